@@ -85,7 +85,7 @@ namespace TorriDex
                     catch (Exception ex2)
                     {
                         Logger.WriteToLog("We were unable to open a valid connection", ex2);
-                        using (IGOConnector.GOServiceSpace.GOWebService goService = new IGOConnector.GOServiceSpace.GOWebService())
+                        using (GOServiceSpace.GOWebService goService = new GOServiceSpace.GOWebService())
                         {
                             goService.EmailMessageFromSyvetix(InvisibleFunctions.GOServiceKey, "support1@service.example", "TorriDex@service.example",
                             "Unable to establish a valid connection", string.Format("There was an exception establishing a valid connection for PCID:{0} " +
@@ -168,7 +168,7 @@ namespace TorriDex
             }
 
             int syncSesID = -1;
-            IGOConnector.GOServiceSpace.GOWebService gowebService = new IGOConnector.GOServiceSpace.GOWebService();
+            GOServiceSpace.GOWebService gowebService = new GOServiceSpace.GOWebService();
             // 1200000 ms is 20 minutes. It applies to every call made through this proxy,
             // including the status polls below.
             gowebService.Timeout = 1200000;
@@ -228,7 +228,7 @@ namespace TorriDex
                 Logger.WriteToLog("I failed to do a sync so I am going to cancel this sync and log the error.", ex);
                 gowebService.EmailMessageFromSyvetix(InvisibleFunctions.GOServiceKey, "support1@service.example", "TorriDex@service.example",
                     "Exception grabbing payroll data", string.Format("There was an exception grabbing payroll data for PCID:{0} TCID:{1}.\n\r Exception: {2}", goState.PCID, goState.TCID, ex));
-                gowebService.EmailMessageFromSyvetix(InvisibleFunctions.GOServiceKey, "support2@service.example", "TorriDexTorriDex@service.example",
+                gowebService.EmailMessageFromSyvetix(InvisibleFunctions.GOServiceKey, "support2@service.example", "TorriDex@service.example",
                     "Exception grabbing payroll data", string.Format("There was an exception grabbing payroll data for PCID:{0} TCID:{1}.\n\r Exception: {2}", goState.PCID, goState.TCID, ex));
                 gowebService.CancelSyncOnApplicationExit(InvisibleFunctions.GOServiceKey, goState.PCID, goState.TCID);
                 Transmit.StartCollectingUploads();

@@ -64,7 +64,7 @@ namespace TorriDex
                 catch (Exception ex)
                 {
                     Logger.WriteToLog("I errored out in invisible functions.", ex);
-                    using (IGOConnector.GOServiceSpace.GOWebService gowebService = new IGOConnector.GOServiceSpace.GOWebService())
+                    using (GOServiceSpace.GOWebService gowebService = new GOServiceSpace.GOWebService())
                     {
                         gowebService.EmailMessageFromSyvetix(InvisibleFunctions.GOServiceKey, "support1@service.example", "TorriDex@service.example", "Gloabl PerformSync exception",
                         "A global exception was caught while calling performsync.  Exception:" + ex.Message);
@@ -79,7 +79,7 @@ namespace TorriDex
                 // used.
                 Logger.StartLoggingIfNot("NoArgs");
                 Logger.WriteToLog("No args passed!");
-                using (IGOConnector.GOServiceSpace.GOWebService gowebService = new IGOConnector.GOServiceSpace.GOWebService())
+                using (GOServiceSpace.GOWebService gowebService = new GOServiceSpace.GOWebService())
                 {
                     gowebService.EmailMessageFromSyvetix(InvisibleFunctions.GOServiceKey, "support1@service.example", "TorriDex@service.example", "No args", "I have no args");
                     gowebService.EmailMessageFromSyvetix(InvisibleFunctions.GOServiceKey, "support2@service.example", "TorriDex@service.example", "No args", "I have no args");

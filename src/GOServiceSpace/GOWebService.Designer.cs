@@ -200,6 +200,168 @@ namespace TorriDex.GOServiceSpace {
         
         private System.Threading.SendOrPostCallback ClockOutKioskEmployeeOperationCompleted;
         
+        private StartSyncWithSource2CompletedEventHandler p;
+        
+        private StartSync2CompletedEventHandler q;
+        
+        private StartTORVORIOSyncCompletedEventHandler r;
+        
+        private GetEmployeeThresholdCompletedEventHandler t;
+        
+        private StartSyncCompletedEventHandler u;
+        
+        private QueueSyncCompletedEventHandler v;
+        
+        private SetSyncFileTransferTimeCompletedEventHandler w;
+        
+        private QueueSyncFromTORVORIOCompletedEventHandler x;
+        
+        private StartDownloadSyncCompletedEventHandler y;
+        
+        private FinishTORVORIOSyncCompletedEventHandler z;
+        
+        private FinishSyncCompletedEventHandler aa;
+        
+        private CancelSyncOnErrorsCompletedEventHandler ab;
+        
+        private CancelSyncOnErrorsWithExceptionCompletedEventHandler ac;
+        
+        private CancelSyncOnApplicationExitCompletedEventHandler ad;
+        
+        private CancelSyncOnApplicationExit2CompletedEventHandler ae;
+        
+        private CancelSyncFromSupportRequestCompletedEventHandler af;
+        
+        private CancelSyncDueToUserCompletedEventHandler ag;
+        
+        private CancelSyncDueToUser2CompletedEventHandler ah;
+        
+        private IsBinaryStreamCompletedEventHandler ai;
+        
+        private IsCombinedCompaniesCompletedEventHandler aj;
+        
+        private IsMultiCompanyCompletedEventHandler ak;
+        
+        private GetSyncSessionStatusCompletedEventHandler al;
+        
+        private SetPayStubVisibilityOptionCompletedEventHandler am;
+        
+        private IsParentCompanySyncingCompletedEventHandler an;
+        
+        private AddNewGOAdminsCompletedEventHandler ao;
+        
+        private EmailMessageFromSyvetixCompletedEventHandler ap;
+        
+        private GetParentCompanyIDCompletedEventHandler aq;
+        
+        private IsRegistrationExpiredCompletedEventHandler ar;
+        
+        private MegaVoyeurCompletedEventHandler at;
+        
+        private SetAdditionalTenantInfo2CompletedEventHandler au;
+        
+        private SetAdditionalTenantInfo3CompletedEventHandler av;
+        
+        private SetAdditionalTenantInfoCompletedEventHandler aw;
+        
+        private GetCompanyNameCompletedEventHandler ax;
+        
+        private GetEligibleModulesCompletedEventHandler ay;
+        
+        private HelloWorldCompletedEventHandler az;
+        
+        private GetSyncColumnInfosCompletedEventHandler ba;
+        
+        private GetSyncColumnInfos2CompletedEventHandler bb;
+        
+        private GetSyncColumnInfos3CompletedEventHandler bc;
+        
+        private GetSyncColumnInfosWithKeysCompletedEventHandler bd;
+        
+        private GetSyncValidationErrorsCompletedEventHandler be;
+        
+        private GetSyncStatsCompletedEventHandler bf;
+        
+        private UploadSyncDataFileCompletedEventHandler bg;
+        
+        private UploadDataTableCompletedEventHandler bh;
+        
+        private GetTotalRowsForDownloadCompletedEventHandler bi;
+        
+        private SetFutaCodeCompletedEventHandler bj;
+        
+        private DownloadDataTableCompletedEventHandler bk;
+        
+        private GetSQLTORunCompletedEventHandler bl;
+        
+        private UpdateSQLToRunCompletedEventHandler bm;
+        
+        private GetSpecialTaxCodesCompletedEventHandler bn;
+        
+        private GetIsInMaintainenceModeCompletedEventHandler bo;
+        
+        private UpdateYEFModulesCompletedEventHandler bp;
+        
+        private UpdateWorkspaceSchemaCompletedEventHandler bq;
+        
+        private UpdateWorkspaceSchema2CompletedEventHandler br;
+        
+        private GoIterateWorkspacesCompletedEventHandler bs;
+        
+        private GoIterateWorkspacesForEachDataSourceCompletedEventHandler bt;
+        
+        private GetValidPayHistoryYearsCompletedEventHandler bu;
+        
+        private GetPayGroupsCompletedEventHandler bv;
+        
+        private GetWorkWeeksCompletedEventHandler bw;
+        
+        private GetApprovedEntriesForPeriodCompletedEventHandler bx;
+        
+        private GetTimesheet7thDayForEmployeeCompletedEventHandler bz;
+        
+        private GetWorkWeekIdFromGuidCompletedEventHandler ca;
+        
+        private GetAllEntriesForPeriodCompletedEventHandler cb;
+        
+        private GetCompanyApprovedTimeOffHistoryForDownloadCompletedEventHandler cc;
+        
+        private GetTimesheetDifferentialsCompletedEventHandler cd;
+        
+        private GetPayFrequencyCompletedEventHandler ce;
+        
+        private GetSemiMonthlyOvertimeFromPreviousPeriodCompletedEventHandler cf;
+        
+        private GetSemiMonthlyOvertimeFromPreviousPeriodWithStartDayCompletedEventHandler cg;
+        
+        private PostSyncWorkspaceUpdateCompletedEventHandler ch;
+        
+        private PostSyncWorkspaceUpdate2CompletedEventHandler ci;
+        
+        private WorkspaceModuleAccessUpdaterCompletedEventHandler cj;
+        
+        private FooCompletedEventHandler ck;
+        
+        private WorkspaceModuleAccessCompletedEventHandler cl;
+        
+        private WorkspaceModuleAccess2CompletedEventHandler cm;
+        
+        private ValidateEmployeeKioskLoginCompletedEventHandler cn;
+        
+        private ClearWorkspaceToDealWithAGPUpgradeCompletedEventHandler co;
+        
+        private GetLastKioskEntryCompletedEventHandler cp;
+        
+        private GetDownSyncErrorInfoCompletedEventHandler cq;
+        
+        private UpdateWaitingForDownloadBitCompletedEventHandler cr;
+        
+        private CheckForDuplicateEINsCompletedEventHandler cs;
+        
+        private ClockInKioskEmployeeCompletedEventHandler ct;
+        
+        private ClockOutKioskEmployeeCompletedEventHandler cu;
+        
         private bool useDefaultCredentialsSetExplicitly;
         
         public GOWebService() {

@@ -32,5 +32,14 @@ namespace TorriDex.Properties {
                 return ((string)(this["TorriDex_GOServiceSpace_GOWebService"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://online.service.example/webservices/Upload/Transmit.ashx")]
+        public string TransmitUploadUrl {
+            get {
+                return ((string)(this["TransmitUploadUrl"]));
+            }
+        }
     }
 }

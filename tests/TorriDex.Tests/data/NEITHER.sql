@@ -1,0 +1,2 @@
+-- A database of neither package.
+CREATE TABLE Customers (CustId CHAR(10));

@@ -36,8 +36,11 @@ def load(name):
 
 
 def save(name, value):
-    with open(os.path.join(DATA, name + ".json"), "w") as f:
+    """Replaces the file whole, so that a reader never sees it half written."""
+    path = os.path.join(DATA, name + ".json")
+    with open(path + ".tmp", "w") as f:
         json.dump(value, f, indent=2)
+    os.replace(path + ".tmp", path)
 
 
 def local(tag):
@@ -219,6 +222,7 @@ class Handler(BaseHTTPRequestHandler):
         self.send_response(code)
         self.send_header("Content-Type", content_type)
         self.send_header("Content-Length", str(len(data)))
+        self.send_header("Connection", "close")
         self.end_headers()
         self.wfile.write(data)
 

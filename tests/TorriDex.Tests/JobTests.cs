@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -154,8 +153,7 @@ namespace TorriDex.Tests
                 File.ReadAllText(Path.Combine(standIns.Bin, "TorriDex.exe.config")).Replace("127.0.0.1:8089/upload", "127.0.0.1:1/upload"));
             int mailsBefore = standIns.State("mails").Count;
 
-            using (Process run = standIns.Start(bin, standIns.NewFolder(), StandIns.Args("1001", "GLB1", "GPNOHIST")))
-                Assert.True(run.WaitForExit(120000));
+            standIns.Run(bin, standIns.NewFolder(), StandIns.Args("1001", "GLB1", "GPNOHIST"));
 
             List<Dictionary<string, object>> mails = standIns.State("mails").Skip(mailsBefore).Where(m => (string)m["Subject"] == "Gloabl PerformSync exception").ToList();
             AssertMailedSupport(mails);
@@ -168,8 +166,7 @@ namespace TorriDex.Tests
             File.WriteAllText(Path.Combine(work, "earlier.log.old"), "an earlier run");
             File.WriteAllText(Path.Combine(work, "notes.txt"), "not a log");
 
-            using (Process run = standIns.Start(standIns.Bin, work, StandIns.Args("1001", "READ1", "GPNOHIST")))
-                Assert.True(run.WaitForExit(120000));
+            standIns.Run(standIns.Bin, work, StandIns.Args("1001", "READ1", "GPNOHIST"));
 
             AssertMailedSupport(standIns.Mails("Exception grabbing payroll data", "READ1"));
             Assert.Equal(new object[] { "Submitted", "Canceled" }, Statuses(standIns.Of("sessions", "READ1").Single()));

@@ -47,7 +47,7 @@ namespace TorriDex.Tests
                 }
                 using (GOWebService service = StandIns.Service())
                     service.CancelSyncOnApplicationExit(InvisibleFunctions.GOServiceKey, 1001, "CAN1");
-                Assert.True(run.WaitForExit(120000));
+                Assert.True(run.WaitForExit(300000));
             }
 
             Assert.Equal(new object[] { "ProcessingToSync", "Canceled" }, ((object[])standIns.Of("sessions", "CAN1").Single()["StatusHistory"]).Skip(2));

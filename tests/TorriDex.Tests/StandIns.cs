@@ -103,12 +103,21 @@ namespace TorriDex.Tests
             return Process.Start(info);
         }
 
+        /// <summary>
+        /// Runs TorriDex.exe from bin to its end in the working folder. Mono at times takes a minute
+        /// or more to end a process after its last line, hence the long limit.
+        /// </summary>
+        public void Run(string bin, string work, string[] args)
+        {
+            using (Process run = Start(bin, work, args))
+                Assert.True(run.WaitForExit(300000));
+        }
+
         /// <summary>Runs TorriDex.exe to its end in a new working folder and returns the folder.</summary>
         public string Run(params string[] args)
         {
             string work = NewFolder();
-            using (Process run = Start(Bin, work, args))
-                Assert.True(run.WaitForExit(120000));
+            Run(Bin, work, args);
             return work;
         }
 

@@ -154,9 +154,9 @@ def get_status(p):
 def change_open_session(p, required, status):
     sessions = load("sessions")
     session = open_session(sessions, int(p["parentCompanyID"]), p["theirCompanyID"])
+    if session is None and required is None:
+        return
     if session is None or required not in (None, session["Status"]):
-        if required is None:
-            return
         raise Refusal("No %s sync session for PCID %s, TCID %s" % (required, p["parentCompanyID"], p["theirCompanyID"]))
     set_status(session, status)
     save("sessions", sessions)

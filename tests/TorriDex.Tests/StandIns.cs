@@ -38,9 +38,9 @@ namespace TorriDex.Tests
                 root = Path.GetDirectoryName(root);
             IEnumerable<string> scripts = new[] { Path.Combine(root, "stubs", "GPSAMPLE.sql"), Path.Combine(root, "stubs", "SLSAMPLE.sql") }
                 .Concat(Directory.GetFiles(Path.Combine(root, "tests", "TorriDex.Tests", "data"), "*.sql"));
-            Start(Path.Combine(root, "stubs", "sqlserver.py"), 14339, "--user sa --password " + Password + " --data \"" + Path.Combine(Temp, "sql") + "\" "
+            StartServer(Path.Combine(root, "stubs", "sqlserver.py"), 14339, "--user sa --password " + Password + " --data \"" + Path.Combine(Temp, "sql") + "\" "
                 + string.Join(" ", scripts.Select(s => "--load \"" + s + "\"")));
-            Start(Path.Combine(root, "stubs", "goservice.py"), 8089, "--data \"" + GoData + "\"");
+            StartServer(Path.Combine(root, "stubs", "goservice.py"), 8089, "--data \"" + GoData + "\"");
             File.Copy(Path.Combine(root, "tests", "TorriDex.Tests", "TorriDex.exe.config"), Path.Combine(Bin, "TorriDex.exe.config"), true);
         }
 
@@ -57,7 +57,7 @@ namespace TorriDex.Tests
             get { return Path.Combine(Temp, "go"); }
         }
 
-        private void Start(string script, int port, string arguments)
+        private void StartServer(string script, int port, string arguments)
         {
             ProcessStartInfo info = new ProcessStartInfo("python3", "\"" + script + "\" --port " + port + " " + arguments);
             info.UseShellExecute = false;

@@ -22,8 +22,8 @@ namespace TorriDex
         public static string ssoWebKey = "SSO_WEB_KEY_PLACEHOLDER";
         private static GOState goState;
         /// <summary>
-        /// Starts as GP. Detection assigns it only when a marker table is found, so with neither
-        /// table present it keeps its prior value, which is true on the first run.
+        /// Set to GP at the start of each PerformSync. Detection assigns it only when a marker table
+        /// is found, so with neither table present it stays true.
         /// </summary>
         private static bool isGP = true;
 
@@ -55,6 +55,7 @@ namespace TorriDex
         public static void PerformSync(GOState gState)
         {
             goState = gState;
+            isGP = true;
 
             Logger.WriteToLog("Calling information to determine acccounting package");
 

@@ -13,8 +13,8 @@ namespace TorriDex
             // Expects at least seven key=value arguments in fixed positions: PCID, TCID, Server,
             // Database, UserName, Password, Year. The log line below indexes up to args[6] outside
             // any try. Each value is taken as the text between the first and second '=', so
-            // "Password=ab=c" yields "ab".
-            if (args != null && args.Length > 0)
+            // "Database=ab=c" yields "ab"; only the password keeps everything after the first '='.
+            if (args != null && args.Length >= 7)
             {
                 try
                 {
@@ -55,7 +55,7 @@ namespace TorriDex
                 goState.Server = args[2].Split('=')[1];
                 goState.Database = args[3].Split('=')[1];
                 goState.UserName = args[4].Split('=')[1];
-                goState.Password = args[5].Split('=')[1];
+                goState.Password = args[5].Split(new[] { '=' }, 2)[1];
                 try
                 {
                     Logger.WriteToLog("I have all valid data I am going to preform a sync");
@@ -75,8 +75,8 @@ namespace TorriDex
             }
             else
             {
-                // With no arguments there is no TCID to name the log after, so a fixed name is
-                // used.
+                // With no arguments, or fewer than seven, there may be no TCID to name the log
+                // after, so a fixed name is used.
                 Logger.StartLoggingIfNot("NoArgs");
                 Logger.WriteToLog("No args passed!");
                 using (GOServiceSpace.GOWebService gowebService = new GOServiceSpace.GOWebService())

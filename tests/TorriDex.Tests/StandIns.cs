@@ -25,7 +25,8 @@ namespace TorriDex.Tests
     public sealed class StandIns : IDisposable
     {
         public const string SqlServer = "127.0.0.1,14339";
-        public const string Password = "Sample-Pa55";
+        // Holds an '=', which the program must keep as part of the password.
+        public const string Password = "Sample=Pa55";
         public readonly string Bin = Path.GetDirectoryName(typeof(StandIns).Assembly.Location);
         public readonly string Temp = Path.Combine(Path.GetTempPath(), "torridex-tests-" + Guid.NewGuid().ToString("N"));
         private readonly List<Process> servers = new List<Process>();

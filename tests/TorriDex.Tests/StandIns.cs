@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Threading;
 using System.Web.Script.Serialization;
+using Syvetix.GSUtils;
 using TorriDex.GOServiceSpace;
 using Xunit;
 
@@ -151,7 +152,7 @@ namespace TorriDex.Tests
         public List<object[]> Query(string database, string sql)
         {
             List<object[]> rows = new List<object[]>();
-            using (SqlConnection connection = new SqlConnection("Data Source=" + SqlServer + ";Initial Catalog=" + database + ";User ID=sa;Password=" + Password))
+            using (SqlConnection connection = GreatPlains.GetSqlConnection(SqlServer, database, "sa", Password))
             {
                 connection.Open();
                 using (SqlDataReader reader = new SqlCommand(sql, connection).ExecuteReader())

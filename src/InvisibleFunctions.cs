@@ -68,20 +68,20 @@ namespace TorriDex
             // First try a connection built from the builder. If opening it fails, fall back to
             // GreatPlains.GetSqlConnection with the same credentials. Only when both fail do we
             // email support and stop.
-            SqlConnection lockConnection = new SqlConnection(builder.ConnectionString);
-            if (lockConnection.State != ConnectionState.Open)
+            SqlConnection detectionConnection = new SqlConnection(builder.ConnectionString);
+            if (detectionConnection.State != ConnectionState.Open)
             {
                 try
                 {
-                    lockConnection.Open();
+                    detectionConnection.Open();
                 }
                 catch (Exception)
                 {
                     try
                     {
-                        lockConnection = GreatPlains.GetSqlConnection(goState.Server, goState.Database, goState.UserName, goState.Password);
-                        if (lockConnection.State != ConnectionState.Open)
-                            lockConnection.Open();
+                        detectionConnection = GreatPlains.GetSqlConnection(goState.Server, goState.Database, goState.UserName, goState.Password);
+                        if (detectionConnection.State != ConnectionState.Open)
+                            detectionConnection.Open();
                     }
                     catch (Exception ex2)
                     {
@@ -103,7 +103,7 @@ namespace TorriDex
                 }
             }
             SqlCommand cmd = new SqlCommand();
-            cmd.Connection = lockConnection;
+            cmd.Connection = detectionConnection;
             // Package detection: UPR00100 marks GP and PRDoc marks SL. The SL check runs second,
             // so a database holding both tables is treated as SL.
             cmd.CommandText = "SELECT COUNT(*) AS CNT FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'UPR00100'";
@@ -131,17 +131,17 @@ namespace TorriDex
             }
             // This connection is only for detection. The GP employee count and the paycheck source
             // open their own.
-            lockConnection.Dispose();
+            detectionConnection.Dispose();
 
             // Stays -1 for SL, because only the GP branch counts employees. It is still passed to
             // GetTORVORIOPayCheckData.
             int empCount = -1;
             TheirCompany company = new TheirCompany(goState.TCID, goState.TCID, "", "");
 
-            IGOConnectorDataSource gpSource;
+            IGOConnectorDataSource dataSource;
             if (isGP)
             {
-                gpSource = new GP_GOConnector.GPConnector();
+                dataSource = new GP_GOConnector.GPConnector();
 
                 try
                 {
@@ -165,7 +165,7 @@ namespace TorriDex
             }
             else
             {
-                gpSource = new SL_GOConnector.SLConnector();
+                dataSource = new SL_GOConnector.SLConnector();
             }
 
             int syncSesID = -1;
@@ -220,7 +220,7 @@ namespace TorriDex
                 // If the paycheck upload fails, the sync is canceled on the service. Every file
                 // whose lowercased full path contains ".log" is then sent to a folder named after
                 // the company, so "run.log.old" matches too.
-                gpSource.GetTORVORIOPayCheckData
+                dataSource.GetTORVORIOPayCheckData
                     (goState.PCID, syncSesID, company, goState.Year,
                     goState.Server, goState.Database, goState.UserName, goState.Password, empCount);
             }
